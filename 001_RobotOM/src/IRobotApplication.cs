@@ -13,7 +13,7 @@ namespace RobotOM
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("F787078F-CDE5-11D1-8FF1-00A02447BAAE")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IRobotApplication
+    public partial interface IRobotApplication
     {
         [DispId(0x60020008)]
         [MethodImpl(MethodImplOptions.InternalCall)]

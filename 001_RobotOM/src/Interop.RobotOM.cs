@@ -610,6 +610,12 @@ namespace RobotOM {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class RobotFiniteElementCollectionClass : IRobotCollection, RobotFiniteElementCollection {
+        public virtual extern int Count {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         /// <summary>
         /// Get returns the item at idx as an IDispatch-marshaled object that callers must cast; the
         /// valid index range is set by the component.

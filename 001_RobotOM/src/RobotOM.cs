@@ -451,6 +451,12 @@ namespace RobotOM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RobotObjEdgeCollectionClass : RobotOM.IRobotCollection, RobotObjEdgeCollection {
         
+        public virtual extern int Count {
+            [DispIdAttribute(((int)(1)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [DispIdAttribute(((int)(2)))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
@@ -466,6 +472,12 @@ namespace RobotOM {
     [GuidAttribute("A9BC12F0-3C70-11D4-B81E-0050DA76755E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RobotObjLabelColClass : RobotOM.IRobotCollection, RobotObjLabelCol {
+        
+        public virtual extern int Count {
+            [DispIdAttribute(((int)(1)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispIdAttribute(((int)(2)))]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,0 +1,9 @@
+/*
+ * Declares a label object that GetLabel returns. No file calls a member on it, so it lists none.
+ */
+namespace RobotOM
+{
+  public interface IRobotLabel
+  {
+  }
+}

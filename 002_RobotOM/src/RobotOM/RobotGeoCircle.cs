@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotGeoCircle : RobotGeoObject
+    {
+        RobotGeoPoint3D Center { get; }
+    }
+}

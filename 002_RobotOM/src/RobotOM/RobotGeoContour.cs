@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotGeoContour : RobotGeoObject
+    {
+        IRobotCollection Segments { get; }
+    }
+}

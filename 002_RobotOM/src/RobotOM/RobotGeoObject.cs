@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotGeoObject
+    {
+        IRobotGeoObjectType Type { get; }
+    }
+}

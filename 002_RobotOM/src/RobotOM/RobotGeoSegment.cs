@@ -1,0 +1,8 @@
+namespace RobotOM
+{
+    public interface RobotGeoSegment
+    {
+        IRobotGeoSegmentType Type { get; }
+        RobotGeoPoint3D P1 { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotGeoSegmentArc : RobotGeoSegment
+    {
+        RobotGeoPoint3D P2 { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace RobotOM
+{
+    public interface RobotNodeServer
+    {
+        IRobotCollection GetMany(RobotSelection selection);
+        RobotNode Get(int number);
+    }
+}

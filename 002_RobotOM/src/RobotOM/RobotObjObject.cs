@@ -1,0 +1,8 @@
+namespace RobotOM
+{
+    public interface RobotObjObject
+    {
+        int Number { get; }
+        RobotGeoObject Geometry { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotObjectServer
+    {
+        IRobotCollection GetMany(RobotSelection selection);
+    }
+}

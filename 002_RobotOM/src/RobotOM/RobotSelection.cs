@@ -1,0 +1,6 @@
+namespace RobotOM
+{
+    public interface RobotSelection
+    {
+    }
+}

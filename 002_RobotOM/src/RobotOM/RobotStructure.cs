@@ -1,0 +1,9 @@
+namespace RobotOM
+{
+    public interface RobotStructure
+    {
+        RobotNodeServer Nodes { get; }
+        RobotObjectServer Objects { get; }
+        RobotSelectionFactory Selections { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RobotOM
+{
+    public interface RobotUnits
+    {
+        string Get(IRobotUnitType type);
+    }
+}
