@@ -190,6 +190,7 @@ namespace RoundUp.Tests
                 Assert.Equal("0.003 0.002 0", Point(0, 0));
                 Assert.Equal("20.004 19.996 0.002", Point(2, 0));
                 Assert.Equal("12 0 0", Point(1, 0));
+                Find<CheckBox>("chkPanels").Checked = false;
                 Find<RadioButton>("rbSelected").Checked = true;
                 RoundOthers();
                 Assert.Equal("No objects found", Status);
@@ -209,6 +210,13 @@ namespace RoundUp.Tests
                 RoundOthers();
                 Assert.Equal("No panels found", Status);
             }
+            using (Open(Objects + "select panel 4\n"))
+            {
+                Find<RadioButton>("rbSelected").Checked = true;
+                RoundOthers();
+                Assert.Equal("Done", Status);
+                Assert.Equal("5 0 3", Point(3, 2));
+            }
         }
 
         [Fact]
@@ -223,6 +231,15 @@ namespace RoundUp.Tests
                 Assert.Equal("5.012 0.0049 2.503", model.NodeList[1].ToString());
                 Click("btnClose");
                 Assert.False(form.Visible);
+            }
+            using (Open(Objects))
+            {
+                form.BeginInvoke((MethodInvoker)(() => Click("btnCancel")));
+                RoundOthers();
+                Assert.Equal("Cancel", Status);
+                Assert.Equal("0 0 0", Point(0, 0));
+                Assert.Equal("12.003 0.002 0", Point(1, 0));
+                Assert.Equal("5.003 0.002 2.996", Point(3, 2));
             }
         }
     }

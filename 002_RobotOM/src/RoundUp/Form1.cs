@@ -169,7 +169,8 @@ namespace RoundUp
                 return;
             Robot.CancelAcive = false;
             RobotStructure structure = Robot.robApp.Project.Structure;
-            if (chkObject.Checked && !RoundObjects(structure, IRobotObjectType.I_OT_GEOMETRY, Texts.ReadingObjects, Texts.LackObjects))
+            if (chkObject.Checked && !RoundObjects(structure, IRobotObjectType.I_OT_GEOMETRY, Texts.ReadingObjects, Texts.LackObjects)
+                && (Robot.CancelAcive || !chkPanels.Checked))
                 return;
             if (chkPanels.Checked && !RoundObjects(structure, IRobotObjectType.I_OT_PANEL, Texts.ReadingPanels, Texts.LackPanels))
                 return;
@@ -214,6 +215,8 @@ namespace RoundUp
                     RoundPoint(((RobotGeoCircle)geometry).Center);
                 Application.DoEvents();
             }
+            if (Robot.CancelAcive)
+                lblStatus.Text = Texts.Cancel;
             return !Robot.CancelAcive;
         }
 
