@@ -22,7 +22,7 @@ namespace RobotOM
 
     [DispId(0x60020003)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    RobotFeResultReinforcement Reinforcement([In] int _elem_or_panel, [In, Optional, DefaultParameterValue((int) 0)] int _node);
+    RobotFeResultReinforcement Reinforcement([In] int _elem_or_panel, [In, Optional, DefaultParameterValue(0)] int _node);
 
     [DispId(0x60020004)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -46,6 +46,6 @@ namespace RobotOM
 
     [DispId(0x6002000A)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    RobotFeResultReduced ReducedEx([In] int _panel, [In] int _part_idx, [In] IRobotFeResultReducedCutPosition _cut_pos, [In] int _case, [In, Optional, DefaultParameterValue((int) 1)] int _case_cmpnt);
+    RobotFeResultReduced ReducedEx([In] int _panel, [In] int _part_idx, [In] IRobotFeResultReducedCutPosition _cut_pos, [In] int _case, [In, Optional, DefaultParameterValue(1)] int _case_cmpnt);
   }
 }

@@ -448,7 +448,7 @@ namespace RobotOM {
         [System.Runtime.InteropServices.DispIdAttribute(0x60020003)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RobotFeResultReinforcement Reinforcement([System.Runtime.InteropServices.InAttribute()] int _elem_or_panel, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((int) 0)] int _node);
+        public virtual extern RobotFeResultReinforcement Reinforcement([System.Runtime.InteropServices.InAttribute()] int _elem_or_panel, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(0)] int _node);
 
         /// <summary>
         /// Reduced picks its result by panel, cut position and case; the cut is an
@@ -501,7 +501,7 @@ namespace RobotOM {
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000A)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RobotFeResultReduced ReducedEx([System.Runtime.InteropServices.InAttribute()] int _panel, [System.Runtime.InteropServices.InAttribute()] int _part_idx, [System.Runtime.InteropServices.InAttribute()] IRobotFeResultReducedCutPosition _cut_pos, [System.Runtime.InteropServices.InAttribute()] int _case, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((int) 1)] int _case_cmpnt);
+        public virtual extern RobotFeResultReduced ReducedEx([System.Runtime.InteropServices.InAttribute()] int _panel, [System.Runtime.InteropServices.InAttribute()] int _part_idx, [System.Runtime.InteropServices.InAttribute()] IRobotFeResultReducedCutPosition _cut_pos, [System.Runtime.InteropServices.InAttribute()] int _case, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(1)] int _case_cmpnt);
     }
     /// <summary>
     /// Holds the placement used when inserting a file: an insertion point and three rotation

@@ -219,14 +219,14 @@ namespace RobotOM {
     }
     
     /// <summary>
-    /// Integer array whose TypeLibTypeAttribute value 2 is TypeLibTypeFlags.FCanCreate, so the
+    /// Integer array marked TypeLibTypeFlags.FCanCreate, so the
     /// coclass can be instantiated directly; SetSize sets the element count that Get and Set index
     /// into with idx.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("419B03C5-B850-11D3-B7AB-0050DA76755E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class RobotNumbersArrayClass : RobotOM.IRobotNumbersArray, RobotNumbersArray {
         
         [DispIdAttribute(1610743809)]
@@ -249,7 +249,7 @@ namespace RobotOM {
     [ComImportAttribute()]
     [GuidAttribute("15C585B8-5E54-4795-B3E2-7EAD20E71645")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class RobotNumbersArrayInProcClass : RobotOM.IRobotNumbersArray, RobotNumbersArrayInProc, RobotOM.IRobotSerializable {
         
         [DispIdAttribute(1610743809)]
@@ -297,7 +297,7 @@ namespace RobotOM {
     [ComImportAttribute()]
     [GuidAttribute("270EB37D-46ED-4421-937B-5F95322AFB7F")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class RobotNumbersDictionaryClass : RobotOM.IRobotNumbersDictionary, RobotNumbersDictionary, RobotOM.IRobotSerializable {
         
         [DispIdAttribute(1610743809)]
@@ -452,34 +452,34 @@ namespace RobotOM {
     public class RobotObjEdgeCollectionClass : RobotOM.IRobotCollection, RobotObjEdgeCollection {
         
         public virtual extern int Count {
-            [DispIdAttribute(((int)(1)))]
+            [DispIdAttribute(1)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispIdAttribute(((int)(2)))]
+        [DispIdAttribute(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
         public virtual extern object Get([InAttribute()] int idx);
     }
     
     /// <summary>
-    /// TypeLibTypeAttribute value 16 is TypeLibTypeFlags.FHidden, marking this coclass hidden in
+    /// TypeLibTypeFlags.FHidden marks this coclass hidden in
     /// the type library; its Get otherwise mirrors the edge collection's.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [GuidAttribute("A9BC12F0-3C70-11D4-B81E-0050DA76755E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RobotObjLabelColClass : RobotOM.IRobotCollection, RobotObjLabelCol {
         
         public virtual extern int Count {
-            [DispIdAttribute(((int)(1)))]
+            [DispIdAttribute(1)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispIdAttribute(((int)(2)))]
+        [DispIdAttribute(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
         public virtual extern object Get([InAttribute()] int idx);
@@ -534,7 +534,7 @@ namespace RobotOM {
     [ComImportAttribute()]
     [GuidAttribute("8BCE3165-C81D-11D3-B7B9-0050DA76755E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class RobotObjModifExtrusionClass : RobotOM.IRobotObjModifExtrusion, RobotObjModifExtrusion {
         
         [DispIdAttribute(1610743814)]
@@ -554,7 +554,7 @@ namespace RobotOM {
     [ComImportAttribute()]
     [GuidAttribute("8BCE3166-C81D-11D3-B7B9-0050DA76755E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class RobotObjModifLatheClass : RobotOM.IRobotObjModifLathe, RobotObjModifLathe {
         
         [DispIdAttribute(1610743814)]
