@@ -61,7 +61,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job1_LoadShowsUnitAndRefusesWithoutProject()
+        public void LoadShowsUnitAndRefusesWithoutProject()
         {
             using (Open(Nodes))
             {
@@ -76,7 +76,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job1_Project2DKeepsZ()
+        public void Project2DKeepsZ()
         {
             using (Open(Nodes.Replace("FRAME_3D", "FRAME_2D")))
             {
@@ -86,7 +86,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job2_ReadsSelectedNodesOrNone()
+        public void ReadsSelectedNodesOrNone()
         {
             using (Open(Nodes))
             {
@@ -108,7 +108,7 @@ namespace RoundUp.Tests
         [InlineData("rbRUp", 1.25, -1.15)]
         [InlineData("rbRDown", 1.15, -1.25)]
         [InlineData("rbRUC", 1.25, -1.25)]
-        public void Job3_PreviewRoundsByOptionAboutOrigin(string option, double x, double y)
+        public void PreviewRoundsByOptionAboutOrigin(string option, double x, double y)
         {
             using (Open("project FRAME_3D m\nnode 1 1.17 -1.234 0\n"))
             {
@@ -124,7 +124,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job3_PreviewRefusesToleranceNotANumber()
+        public void PreviewRefusesToleranceNotANumber()
         {
             using (Open(Nodes))
             {
@@ -136,7 +136,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job4_RoundWritesNodes()
+        public void RoundWritesNodes()
         {
             using (Open(Nodes))
             {
@@ -147,7 +147,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job4_RoundAfterChangedSettingsPreviewsAgain()
+        public void RoundAfterChangedSettingsPreviewsAgain()
         {
             using (Open(Nodes))
             {
@@ -159,7 +159,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job5_RoundsObjectsWithoutOrWithSecondPointOfArcs()
+        public void RoundsObjectsWithoutOrWithSecondPointOfArcs()
         {
             using (Open(Objects))
             {
@@ -180,7 +180,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job5_KindsLeftUncheckedStayAndNoneSelectedIsReported()
+        public void KindsLeftUncheckedStayAndNoneSelectedIsReported()
         {
             using (Open(Objects))
             {
@@ -198,7 +198,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job6_RoundsPanelsOrReportsNone()
+        public void RoundsPanelsOrReportsNone()
         {
             using (Open(Objects))
             {
@@ -220,7 +220,7 @@ namespace RoundUp.Tests
         }
 
         [Fact]
-        public void Job7_CancelStopsAtNextNodeAndCloseCloses()
+        public void CancelStopsAtNextNodeAndCloseCloses()
         {
             using (Open(Nodes))
             {

@@ -9,7 +9,7 @@ namespace RoundUp.Tests
     public class RobotOMTests
     {
         [Fact]
-        public void Job8_EachCoclassInterfaceNamesAClassThatImplementsIt()
+        public void EachCoclassInterfaceNamesAClassThatImplementsIt()
         {
             Type[] pairs = typeof(RobotApplication).Assembly.GetTypes().Where(t => t.IsDefined(typeof(CoClassAttribute), false)).ToArray();
             Assert.Contains(typeof(RobotApplication), pairs);
