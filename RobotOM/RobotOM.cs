@@ -219,9 +219,8 @@ namespace RobotOM {
     }
     
     /// <summary>
-    /// Integer array marked TypeLibTypeFlags.FCanCreate, so the
-    /// coclass can be instantiated directly; SetSize sets the element count that Get and Set index
-    /// into with idx.
+    /// Integer array marked TypeLibTypeFlags.FCanCreate, so the coclass can be instantiated
+    /// directly; SetSize sets the element count that Get and Set index into with idx.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("419B03C5-B850-11D3-B7AB-0050DA76755E")]
@@ -464,8 +463,8 @@ namespace RobotOM {
     }
     
     /// <summary>
-    /// TypeLibTypeFlags.FHidden marks this coclass hidden in
-    /// the type library; its Get otherwise mirrors the edge collection's.
+    /// TypeLibTypeFlags.FHidden marks this coclass hidden in the type library; its Get otherwise
+    /// mirrors the edge collection's.
     /// </summary>
     [ComImportAttribute()]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
